@@ -469,6 +469,44 @@ namespace Welvarix.EST.ApiTest
                 }
             }
         }
+
+        /// <summary>
+        /// Adds one node per property of an object, or per item of an array, under the parent
+        /// node, and below each node those of its value.
+        /// </summary>
+        /// <param name="treeList">
+        /// The tree list.
+        /// </param>
+        /// <param name="token">
+        /// The object or array.
+        /// </param>
+        /// <param name="parentNode">
+        /// The parent node; null for the top level.
+        /// </param>
+        private void BuildTreeList(TreeList treeList, JToken token, TreeListNode parentNode)
+        {
+            int index = 0;
+            foreach (JToken child in token.Children())
+            {
+                // A property is named by its name, an array item by its index.
+                JProperty property = child as JProperty;
+                JToken value = property != null ? property.Value : child;
+
+                // The value's JSON text is kept unindented, so a string keeps its quotes and the
+                // text parses again in TrlResponse_AfterFocusNode.
+                TreeListNode node = treeList.AppendNode(
+                    new object[] { property != null ? property.Name : index.ToString(), value.ToString(Formatting.None) },
+                    parentNode);
+                node.Tag = value.Type;
+
+                if (value.HasValues)
+                {
+                    this.BuildTreeList(treeList, value, node);
+                }
+
+                index++;
+            }
+        }
         #endregion
     }
 }
