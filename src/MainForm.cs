@@ -393,7 +393,7 @@ namespace Welvarix.EST.ApiTest
                     if (responseJSON != null)
                     {
                         // Parse JSON into a JObject.
-                        JObject parser = JObject.Parse(responseJSON);
+                        JObject responseObject = JObject.Parse(responseJSON);
 
                         // Old nodes are cleared first so the tree shows only the latest response.
                         this.trlResponse.ClearNodes();
@@ -401,7 +401,7 @@ namespace Welvarix.EST.ApiTest
                         // BeginUnboundLoad and EndUnboundLoad wrap the recursive build so that the
                         // tree is refreshed once after all nodes are added.
                         this.trlResponse.BeginUnboundLoad();
-                        this.BuildTreeList(this.trlResponse, parser, null);
+                        this.BuildTreeList(this.trlResponse, responseObject, null);
                         this.trlResponse.EndUnboundLoad();
 
                         this.grpResponse.Visible = true;
